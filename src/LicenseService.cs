@@ -70,7 +70,7 @@ public class LicenseService : System.Web.Services.Protocols.SoapHttpClientProtoc
 			Info,
 			CustomerInfo1,
 			CustomerInfo2,
-			Version,});
+			Version});
 		return ((string)(results[0]));
 	}
 
@@ -79,7 +79,7 @@ public class LicenseService : System.Web.Services.Protocols.SoapHttpClientProtoc
 			Info,
 			CustomerInfo1,
 			CustomerInfo2,
-			Version,}, callback, asyncState);
+			Version}, callback, asyncState);
 	}
 
 	public string EndRemoveLicense(System.IAsyncResult asyncResult) {
