@@ -30,12 +30,12 @@ public sealed class StandInServer : IDisposable
     }
 }
 
-public class JobTests : IClassFixture<StandInServer>
+public class LicenseServiceTests : IClassFixture<StandInServer>
 {
     static readonly DateTime Expiry = new DateTime(2030, 1, 1);
     readonly StandInServer server;
 
-    public JobTests(StandInServer server)
+    public LicenseServiceTests(StandInServer server)
     {
         this.server = server;
     }
